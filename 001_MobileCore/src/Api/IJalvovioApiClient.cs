@@ -1,4 +1,5 @@
 using Mobile_Core.Models;
+using Mobile_Core.Models.Auth;
 using Refit;
 
 namespace Mobile_Core.Api;
@@ -25,6 +26,22 @@ public interface IJalvovioApiClient
     // Store authentication endpoint
     [Post("/auth/store/login")]
     Task<ApiResponse<LoginResponseDto>> StoreLoginAsync([Body] StoreLoginDto request);
+
+    // Store registration endpoints
+    [Post("/auth/store/register")]
+    Task<ApiResponse<StoreRegisterResponseDto>> RegisterStoreAsync([Body] StoreRegisterDto request);
+
+    [Post("/auth/store/verify-phone")]
+    Task<ApiResponse<VerifyStorePhoneResponseDto>> VerifyStorePhoneAsync([Body] VerifyStorePhoneDto request);
+
+    [Post("/auth/store/change-password")]
+    [Headers("Authorization: Bearer")]
+    Task<ApiResponse<object>> ChangeStorePasswordAsync([Body] ChangePasswordDto request);
+
+    // Push notification endpoint
+    [Post("/notifications/register-token")]
+    [Headers("Authorization: Bearer")]
+    Task<ApiResponse<object>> RegisterPushTokenAsync([Body] RegisterPushTokenDto request);
 
     // Store endpoints
     [Get("/stores")]

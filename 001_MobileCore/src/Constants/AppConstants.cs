@@ -101,4 +101,6 @@ public static class AppConstants
     /// </summary>
     public const string LastLocationLatKey = "last_location_lat";
     public const string LastLocationLngKey = "last_location_lng";
+    // Preferences key under which the platform's push service keeps the device token
+    public const string PushTokenKey = "push_token";
 }

@@ -34,7 +34,12 @@ public static class ServiceCollectionExtensions
                 TimeSpan.FromSeconds(Math.Pow(2, retryAttempt)));
 
         // Register Refit client with retry policy
-        services.AddRefitClient<IJalvovioApiClient>()
+        services.AddRefitClient<IJalvovioApiClient>(new RefitSettings
+            {
+                // Network failures and timeouts are thrown, as the callers' catch blocks expect,
+                // rather than kept in ApiResponse.Error.
+                TransportExceptionFactory = (request, exception, cancellationToken) => exception
+            })
             .ConfigureHttpClient(c =>
             {
                 // The base address is read each time an HttpClient is created, so a changed

@@ -38,21 +38,30 @@ public class AuthService : IAuthService
         }
     }
 
-    public async Task<(bool Success, string? Token)> VerifyOtpAsync(string phone, string otp)
+    public async Task<(bool success, string? token)> VerifyOtpAsync(string phone, string otp)
     {
-        // TEMPORARY: Mock OTP verification for testing
+        try
+        {
+            var request = new VerifyOtpDto(phone, otp);
+            var response = await _apiClient.VerifyOtpAsync(request);
 
-        // Accept any OTP for testing
-        var dummyToken = $"test_token_{phone}_{DateTime.UtcNow.Ticks}";
+            if (response.IsSuccessStatusCode && response.Content != null)
+            {
+                var token = response.Content.Token;
+                await SaveTokenAsync(token);
+                await _secureStorage.SetAsync("user_phone", phone);
+                return (true, token);
+            }
 
-        // Save token for testing
-        await SaveTokenAsync(dummyToken);
-        await _secureStorage.SetAsync("user_phone", phone);
-
-        return (true, dummyToken);
+            return (false, null);
+        }
+        catch (Exception)
+        {
+            return (false, null);
+        }
     }
 
-    public async Task<(bool Success, string? Token)> StoreLoginAsync(string storeCode, string password)
+    public async Task<(bool success, string? token, bool isFirstTime)> StoreLoginAsync(string storeCode, string password)
     {
         try
         {
@@ -64,10 +73,10 @@ public class AuthService : IAuthService
                 var token = response.Content.Token;
                 await SaveTokenAsync(token);
                 await _secureStorage.SetAsync("store_code", storeCode);
-                return (true, token);
+                return (true, token, response.Content.IsFirstTime);
             }
 
-            return (false, null);
+            return (false, null, false);
         }
         catch (Exception)
         {
@@ -103,7 +112,7 @@ public class AuthService : IAuthService
         return await _secureStorage.GetAsync("user_phone");
     }
 
-    public async Task<(bool Success, string Message)> TestApiConnectionAsync()
+    public async Task<(bool success, string message)> TestApiConnectionAsync()
     {
         try
         {

@@ -7,4 +7,9 @@ public interface INotificationService
     /// This reports the current permission state as a flag, separately from RequestPermissionAsync.
     /// </summary>
     Task<bool> HasPermissionAsync();
+    /// <summary>
+    /// Sends the device's push token with the app type ("store" or "customer"); sends nothing
+    /// while the device has no token.
+    /// </summary>
+    Task RegisterTokenWithServerAsync(string appType);
 }

@@ -5,7 +5,7 @@ namespace Mobile_Core.Services;
 
 public class LocationService : ILocationService
 {
-    public async Task<(double Latitude, double Longitude)?> GetCurrentLocationAsync()
+    public async Task<(double latitude, double longitude)?> GetCurrentLocationAsync()
     {
         try
         {

@@ -10,7 +10,7 @@ namespace Refit.Implementation;
 [global::Mobile_CoreRefitInternalGenerated.Preserve]
 [global::System.Reflection.Obfuscation(Exclude = true)]
 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-internal static class Generated
+internal static class GeneratedMobile_Core
 {
     /// <summary>
     /// Refit internal generated method, do not use.
@@ -18,7 +18,7 @@ internal static class Generated
     [global::System.Runtime.CompilerServices.ModuleInitializer]
     [global::System.Diagnostics.CodeAnalysis.DynamicDependency(
         global::System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.All,
-        typeof(Generated)
+        typeof(GeneratedMobile_Core)
     )]
     public static void Initialize()
     {
@@ -78,6 +78,34 @@ internal static class Generated
             // This call shares LoginResponseDto with the one-time-code path, so both login routes
             // return the same shape to callers.
             return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.LoginResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("StoreLoginAsync", ______typeParameters1)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.StoreRegisterResponseDto>> RegisterStoreAsync(global::Mobile_Core.Models.StoreRegisterDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.StoreRegisterResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("RegisterStoreAsync", ______typeParameters55)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.VerifyStorePhoneResponseDto>> VerifyStorePhoneAsync(global::Mobile_Core.Models.VerifyStorePhoneDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.VerifyStorePhoneResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("VerifyStorePhoneAsync", ______typeParameters56)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>> ChangeStorePasswordAsync(global::Mobile_Core.Models.Auth.ChangePasswordDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("ChangeStorePasswordAsync", ______typeParameters57)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc />
+        public async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>> RegisterPushTokenAsync(global::Mobile_Core.Models.RegisterPushTokenDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("RegisterPushTokenAsync", ______typeParameters58)).Invoke(Client, arguments)).ConfigureAwait(false);
         }
 
         /// <inheritdoc />
@@ -373,6 +401,34 @@ internal static class Generated
         {
             object[] arguments = [request];
             return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.LoginResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("StoreLoginAsync", ______typeParameters29)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc cref="global::Mobile_Core.Api.IJalvovioApiClient.RegisterStoreAsync(global::Mobile_Core.Models.StoreRegisterDto)" />
+        async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.StoreRegisterResponseDto>> global::Mobile_Core.Api.IJalvovioApiClient.RegisterStoreAsync(global::Mobile_Core.Models.StoreRegisterDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.StoreRegisterResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("RegisterStoreAsync", ______typeParameters59)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc cref="global::Mobile_Core.Api.IJalvovioApiClient.VerifyStorePhoneAsync(global::Mobile_Core.Models.VerifyStorePhoneDto)" />
+        async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.VerifyStorePhoneResponseDto>> global::Mobile_Core.Api.IJalvovioApiClient.VerifyStorePhoneAsync(global::Mobile_Core.Models.VerifyStorePhoneDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<global::Mobile_Core.Models.VerifyStorePhoneResponseDto>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("VerifyStorePhoneAsync", ______typeParameters60)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc cref="global::Mobile_Core.Api.IJalvovioApiClient.ChangeStorePasswordAsync(global::Mobile_Core.Models.Auth.ChangePasswordDto)" />
+        async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>> global::Mobile_Core.Api.IJalvovioApiClient.ChangeStorePasswordAsync(global::Mobile_Core.Models.Auth.ChangePasswordDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("ChangeStorePasswordAsync", ______typeParameters61)).Invoke(Client, arguments)).ConfigureAwait(false);
+        }
+
+        /// <inheritdoc cref="global::Mobile_Core.Api.IJalvovioApiClient.RegisterPushTokenAsync(global::Mobile_Core.Models.RegisterPushTokenDto)" />
+        async global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>> global::Mobile_Core.Api.IJalvovioApiClient.RegisterPushTokenAsync(global::Mobile_Core.Models.RegisterPushTokenDto request)
+        {
+            object[] arguments = [request];
+            return await ((global::System.Threading.Tasks.Task<global::Refit.ApiResponse<object>>)((global::System.Func<global::System.Net.Http.HttpClient, object[], object>)requestBuilder.BuildRestResultFuncForMethod("RegisterPushTokenAsync", ______typeParameters62)).Invoke(Client, arguments)).ConfigureAwait(false);
         }
 
         /// <inheritdoc cref="global::Mobile_Core.Api.IJalvovioApiClient.GetAllStoresAsync()" />
@@ -884,6 +940,38 @@ internal static class Generated
         private static readonly global::System.Type[] ______typeParameters54 =
         [
             typeof(global::Mobile_Core.Models.SubmitFeedbackDto)];
+
+        private static readonly global::System.Type[] ______typeParameters55 =
+        [
+            typeof(global::Mobile_Core.Models.StoreRegisterDto)];
+
+        private static readonly global::System.Type[] ______typeParameters56 =
+        [
+            typeof(global::Mobile_Core.Models.VerifyStorePhoneDto)];
+
+        private static readonly global::System.Type[] ______typeParameters57 =
+        [
+            typeof(global::Mobile_Core.Models.Auth.ChangePasswordDto)];
+
+        private static readonly global::System.Type[] ______typeParameters58 =
+        [
+            typeof(global::Mobile_Core.Models.RegisterPushTokenDto)];
+
+        private static readonly global::System.Type[] ______typeParameters59 =
+        [
+            typeof(global::Mobile_Core.Models.StoreRegisterDto)];
+
+        private static readonly global::System.Type[] ______typeParameters60 =
+        [
+            typeof(global::Mobile_Core.Models.VerifyStorePhoneDto)];
+
+        private static readonly global::System.Type[] ______typeParameters61 =
+        [
+            typeof(global::Mobile_Core.Models.Auth.ChangePasswordDto)];
+
+        private static readonly global::System.Type[] ______typeParameters62 =
+        [
+            typeof(global::Mobile_Core.Models.RegisterPushTokenDto)];
     }
 }
 #nullable enable

@@ -249,8 +249,8 @@ namespace Mobile_Store.ViewModels.Auth;
                 // The error body is read as a string-to-string map, and only its "error" key is
                 // shown. Without an error object, or without that key, the generic message is
                 // used.
-                var errorContent = response.Error != null
-                    ? await response.Error.GetContentAsAsync<Dictionary<string, string>>()
+                var errorContent = response.Error is ApiException apiException
+                    ? await apiException.GetContentAsAsync<Dictionary<string, string>>()
                     : null;
 
                 ErrorMessage = errorContent?.GetValueOrDefault("error") ?? "Registration failed. Please try again.";

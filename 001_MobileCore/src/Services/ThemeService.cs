@@ -1,0 +1,9 @@
+namespace Mobile_Core.Services;
+
+public interface IThemeService
+{
+}
+
+public class ThemeService : IThemeService
+{
+}
