@@ -82,7 +82,12 @@ public class Phone
         protected override object CreatePlatformElement() => new();
     }
 
-    class PageHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, PageHandler>())
+    /// <summary>Its stack navigation ends at once, as a phone's does once the new page shows.</summary>
+    class PageHandler() : ViewHandler<IView, object>(new PropertyMapper<IView, PageHandler>(), new CommandMapper<IView, PageHandler>
+    {
+        [nameof(IStackNavigation.RequestNavigation)] = (_, view, request) =>
+            ((IStackNavigation)view).NavigationFinished(((NavigationRequest)request!).NavigationStack),
+    })
     {
         protected override object CreatePlatformView() => new();
     }

@@ -3,6 +3,7 @@ using System.Text.RegularExpressions;
 using MauiHost;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
+using Mobile_Store.ViewModels.Auth;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -40,10 +41,10 @@ public abstract class AppTest : IAsyncLifetime
 
     protected string CodeFor(string phone) => Regex.Matches(ServerConsole, $@"code (\d+) for {Regex.Escape(phone)}").Last().Groups[1].Value;
 
-    /// <summary>Waits up to 5 seconds for the app to reach a state.</summary>
-    protected static async Task Until(Func<bool> condition)
+    /// <summary>Waits up to the given seconds for the app to reach a state.</summary>
+    protected static async Task Until(Func<bool> condition, int seconds = 5)
     {
-        for (var i = 0; i < 250 && !condition(); i++) await Task.Delay(20);
+        for (var i = 0; i < seconds * 50 && !condition(); i++) await Task.Delay(20);
         Assert.True(condition());
     }
 
@@ -55,5 +56,33 @@ public abstract class AppTest : IAsyncLifetime
         Http.DefaultRequestHeaders.Authorization = new("Bearer", token);
         (await Http.PostAsJsonAsync("/auth/store/change-password", new { currentPassword = "start1", newPassword = "newpass" })).EnsureSuccessStatusCode();
         return token!;
+    }
+
+    /// <summary>Signs DEMO in from the login screen, as a store that changed its password before.</summary>
+    protected async Task SignInToOrdersAsync()
+    {
+        await ChangeDemoPasswordAsync();
+        var login = ViewModel<Mobile_Store.ViewModels.Auth.LoginViewModel>();
+        login.StoreCode = "DEMO";
+        login.Password = "newpass";
+        await login.LoginCommand.ExecuteAsync(null);
+        await Until(() => Phone.CurrentPage is Mobile_Store.Views.OrdersPage);
+    }
+
+    /// <summary>Taps the button with this text on the current page.</summary>
+    protected void Tap(string text) =>
+        ((IButton)Phone.CurrentPage!.GetVisualTreeDescendants().OfType<Button>().Single(b => b.Text == text)).Clicked();
+
+    /// <summary>Opens the registration screen from the login screen and fills step 1 (phone +962700).</summary>
+    protected async Task<RegistrationViewModel> FillRegistrationAsync()
+    {
+        Tap("Register");
+        var registration = ViewModel<RegistrationViewModel>();
+        registration.PhoneNumber = "+962700";
+        registration.Email = "shop@mail.example";
+        registration.StoreName = "Corner Shop";
+        await registration.GetCurrentLocationCommand.ExecuteAsync(null);
+        registration.Password = registration.ConfirmPassword = "secret1";
+        return registration;
     }
 }
