@@ -42,20 +42,21 @@ public class StoreJobTests : AppTest
         change.NewPassword = change.ConfirmPassword = "newpass";
         await change.ChangePasswordCommand.ExecuteAsync(null);
         await Until(() => Phone.CurrentPage is OrdersPage);
-        Assert.Equal((true, false), (await Get<IAuthService>().StoreLoginAsync("DEMO", "newpass")) is var (ok, _, first) ? (ok, first) : default);
+        var (success, _, isFirstTime) = await Get<IAuthService>().StoreLoginAsync("DEMO", "newpass");
+        Assert.True(success && !isFirstTime);
     }
 
     [Fact]
     public async Task J3_TestConnectionReportsTheServerAndItsAbsence()
     {
         var login = ViewModel<LoginViewModel>();
-        _ = login.TestConnectionCommand.ExecuteAsync(null);
+        Tap("Test connection");
         await Until(() => login.ConnectionStatus?.StartsWith("✅") == true);
         Assert.Equal($"✅ Connected to API server at {Server.Urls.First()}", login.ConnectionStatus);
         await Until(() => !login.IsBusy, 8);
 
         await Server.StopAsync();
-        _ = login.TestConnectionCommand.ExecuteAsync(null);
+        Tap("Test connection");
         await Until(() => login.ErrorMessage != null, 20);
         Assert.StartsWith("❌ Cannot connect to server", login.ErrorMessage);
     }
