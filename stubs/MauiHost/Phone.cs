@@ -15,7 +15,6 @@ namespace MauiHost;
 public class Phone
 {
     public MauiApp MauiApp { get; }
-    public Application App { get; }
     public Window Window { get; }
 
     /// <param name="location">The GPS fix, or null when the phone has none.</param>
@@ -35,7 +34,6 @@ public class Phone
         var context = new MauiContext(MauiApp.Services);
         var application = MauiApp.Services.GetRequiredService<IApplication>();
         Attach(application, new PlainHandler(new PropertyMapper<IApplication, PlainHandler>()), context);
-        App = (Application)application;
 
         Window = (Window)application.CreateWindow(new ActivationState(context));
         Attach(Window, new PlainHandler(WindowMapper), context);
