@@ -21,14 +21,7 @@ public class Phone
     /// <param name="pushToken">The device's push token, or null when it has none.</param>
     public Phone(string apiBaseUrl, Location? location, string? pushToken)
     {
-        DispatcherProvider.SetCurrent(new ImmediateDispatcherProvider());
-        SetDefault(typeof(Preferences), new MemoryPreferences());
-        SetDefault(typeof(SecureStorage), new MemorySecureStorage());
-        SetDefault(typeof(Geolocation), new FixedGeolocation(location));
-
-        ApiConstants.OverrideUrl = apiBaseUrl;
-        if (pushToken != null)
-            Preferences.Default.Set(AppConstants.PushTokenKey, pushToken);
+        SetUpDevice(apiBaseUrl, location, pushToken);
 
         MauiApp = Mobile_Store.MauiProgram.CreateMauiApp();
         var context = new MauiContext(MauiApp.Services);
@@ -40,6 +33,19 @@ public class Phone
         IWindow window = Window;
         window.Created();
         window.Activated();
+    }
+
+    /// <summary>The device services and settings alone, for a caller that starts no app: the library's example.</summary>
+    public static void SetUpDevice(string apiBaseUrl, Location? location, string? pushToken)
+    {
+        DispatcherProvider.SetCurrent(new ImmediateDispatcherProvider());
+        SetDefault(typeof(Preferences), new MemoryPreferences());
+        SetDefault(typeof(SecureStorage), new MemorySecureStorage());
+        SetDefault(typeof(Geolocation), new FixedGeolocation(location));
+
+        ApiConstants.OverrideUrl = apiBaseUrl;
+        if (pushToken != null)
+            Preferences.Default.Set(AppConstants.PushTokenKey, pushToken);
     }
 
     /// <summary>The page the user sees: a NavigationPage's or a Shell's current page.</summary>
