@@ -110,15 +110,18 @@ public class RuleTests : AppTest
     }
 
     [Fact]
-    public async Task ApiClientRetriesATransientErrorAndFallsBackToProduction()
+    public async Task ApiClientRetriesATransientErrorButNoPostAndFallsBackToProduction()
     {
-        var calls = 0;
+        var (calls, posts) = (0, 0);
         var flaky = WebApplication.Create(["--urls", "http://127.0.0.1:0"]);
         flaky.MapGet("/ping", () => ++calls == 1 ? Results.StatusCode(503) : Results.Ok(new { }));
+        flaky.MapPost("/feedback", () => Results.StatusCode(++posts == 1 ? 503 : 200));
         await flaky.StartAsync();
         ApiConstants.OverrideUrl = flaky.Urls.First();
         Assert.True((await Get<IJalvovioApiClient>().PingAsync()).IsSuccessStatusCode);
         Assert.Equal(2, calls);
+        Assert.False((await Get<IJalvovioApiClient>().SubmitFeedbackAsync(new("store", "General", "Stored before the 503", null, null))).IsSuccessStatusCode);
+        Assert.Equal(1, posts);
         await flaky.DisposeAsync();
 
         ApiConstants.OverrideUrl = "";

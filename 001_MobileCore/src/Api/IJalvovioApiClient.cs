@@ -6,9 +6,9 @@ namespace Mobile_Core.Api;
 
 /// <summary>
 /// Every call returns Refit's ApiResponse, which does not throw on error status codes. Callers must
-/// check IsSuccessStatusCode before reading Content, which is null on failure. All calls pass
-/// through the retry policy, so a network error, 408 or 5xx response is sent again up to three
-/// times, whatever the HTTP method.
+/// check IsSuccessStatusCode before reading Content, which is null on failure. All calls but POSTs
+/// pass through the retry policy, so a network error, 408 or 5xx response is sent again up to three
+/// times.
 /// </summary>
 public interface IJalvovioApiClient
 {

@@ -33,7 +33,8 @@ public static class ServiceCollectionExtensions
             .WaitAndRetryAsync(3, retryAttempt => 
                 TimeSpan.FromSeconds(Math.Pow(2, retryAttempt)));
 
-        // Register Refit client with retry policy
+        // Register Refit client with retry policy. A POST is not idempotent: the server may have
+        // stored it before failing, so it is sent once.
         services.AddRefitClient<IJalvovioApiClient>(new RefitSettings
             {
                 // Network failures and timeouts are thrown, as the callers' catch blocks expect,
@@ -50,7 +51,8 @@ public static class ServiceCollectionExtensions
                 c.Timeout = ApiConstants.HttpTimeout;
             })
             .AddHttpMessageHandler<AuthHeaderHandler>()
-            .AddPolicyHandler(retryPolicy);
+            .AddPolicyHandler(request => request.Method == HttpMethod.Post
+                ? Policy.NoOpAsync<HttpResponseMessage>() : retryPolicy);
 
         return services;
     }

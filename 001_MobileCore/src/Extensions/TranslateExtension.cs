@@ -18,6 +18,7 @@ public class TranslateExtension : Microsoft.Maui.Controls.Xaml.IMarkupExtension<
     /// instead of a translation.
     /// </summary>
     private static ILocalizationService? _localizationService;
+    private static TranslationSource? _source;
 
     /// <summary>
     /// Initializes the translate extension with the localization service
@@ -25,6 +26,7 @@ public class TranslateExtension : Microsoft.Maui.Controls.Xaml.IMarkupExtension<
     public static void Initialize(ILocalizationService localizationService)
     {
         _localizationService = localizationService;
+        _source = null;
     }
 
     /// <summary>
@@ -42,13 +44,13 @@ public class TranslateExtension : Microsoft.Maui.Controls.Xaml.IMarkupExtension<
     /// </summary>
     public Microsoft.Maui.Controls.BindingBase ProvideValue(IServiceProvider serviceProvider)
     {
-        // The binding uses the indexer path "[key]" with a new source for each use, so a culture
-        // change re-reads every key from the service.
+        // The binding uses the indexer path "[key]" on one shared source, which subscribes to the
+        // service once, so a culture change re-reads every key from the service.
         var binding = new Microsoft.Maui.Controls.Binding
         {
             Mode = Microsoft.Maui.Controls.BindingMode.OneWay,
             Path = $"[{Key}]",
-            Source = new TranslationSource(_localizationService)
+            Source = _source ??= new TranslationSource(_localizationService)
         };
 
         // The format is applied to the translated text. For example, "{0}:" turns "Name" into
